@@ -1,0 +1,9 @@
+namespace BibliotekaWeb.ObjectModel
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
