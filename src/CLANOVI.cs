@@ -287,8 +287,9 @@ namespace BibliotekaWeb.ObjectModel
                 foreach (CLANOVI_CLANSTVA item in e.OldItems)
                 {
                     // A removed item is cleared only if it still points here, so an item already
-                    // moved to another member keeps its new owner.
-                    if (ReferenceEquals(item.CLANOVI, this))
+                    // moved to another member keeps its new owner; one still in the list (a Move,
+                    // or a Replace by itself) was not removed and keeps its link.
+                    if (ReferenceEquals(item.CLANOVI, this) && !CLANOVI_CLANSTVA.Contains(item))
                     {
                         item.CLANOVI = null;
                     }

@@ -80,7 +80,8 @@ namespace BibliotekaWeb.ObjectModel
 
         /// <summary>
         /// Added rights are pointed at this group; removed ones are cleared only if they still
-        /// point here, so a right already moved to another group keeps that link.
+        /// point here, so a right already moved to another group keeps that link, and only if they
+        /// left this list, so a Move or a Replace by itself keeps the link.
         /// </summary>
         private void Fixupaccess_right(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -96,7 +97,7 @@ namespace BibliotekaWeb.ObjectModel
             {
                 foreach (access_right item in e.OldItems)
                 {
-                    if (object.ReferenceEquals(item.user_group, this))
+                    if (object.ReferenceEquals(item.user_group, this) && !this.access_right.Contains(item))
                     {
                         item.user_group = null;
                     }

@@ -71,5 +71,20 @@ namespace BibliotekaWeb.ObjectModel.Tests
             Assert.Equal(8, right.user_group_id);
             Assert.Empty(group.access_right);
         }
+
+        [Fact]
+        public void ReorderingRightsKeepsThemInTheGroup()
+        {
+            var group = new user_group { user_group_id = 7 };
+            var first = new access_right();
+            var second = new access_right();
+            group.access_right.Add(first);
+            group.access_right.Add(second);
+
+            ((FixupCollection<access_right>)group.access_right).Move(0, 1);
+
+            Assert.Equal(new[] { second, first }, group.access_right);
+            Assert.Same(group, first.user_group);
+        }
     }
 }

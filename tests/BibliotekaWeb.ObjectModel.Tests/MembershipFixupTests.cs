@@ -143,5 +143,23 @@ namespace BibliotekaWeb.ObjectModel.Tests
             Assert.Null(membership.CLANOVI);
             Assert.Null(membership.ID_CLANA);
         }
+
+        [Fact]
+        public void ReorderingOrReplacingWithItselfKeepsTheMemberships()
+        {
+            var member = Member("B1", "C1");
+            var first = new CLANOVI_CLANSTVA();
+            var second = new CLANOVI_CLANSTVA();
+            member.CLANOVI_CLANSTVA.Add(first);
+            member.CLANOVI_CLANSTVA.Add(second);
+            var list = (FixupCollection<CLANOVI_CLANSTVA>)member.CLANOVI_CLANSTVA;
+
+            list.Move(0, 1);
+            list[0] = second;
+
+            Assert.Equal(new[] { second, first }, member.CLANOVI_CLANSTVA);
+            Assert.Same(member, first.CLANOVI);
+            Assert.Same(member, second.CLANOVI);
+        }
     }
 }
